@@ -69,7 +69,7 @@ namespace Freaks_Office
             uebernehmen.Hide();
             Nachtmodusbutton.Hide();
             hellmodusbutton.Hide();
-            ActiveForm.Text = "Autoren ändern!";
+            Text = "Autoren ändern!";
            
         }
 
@@ -100,7 +100,7 @@ namespace Freaks_Office
             autorübernehmen.Hide();
             Ändern.Show();
             uebernehmen.Show();
-            ActiveForm.Text = "Einstellungen";
+            Text = "Einstellungen";
             // Exactly one scheme button is visible, the one that switches to the other mode.
             if (Properties.Settings.Default.Darkmode)
             {
@@ -120,8 +120,8 @@ namespace Freaks_Office
             // stays true only in memory until the next Save.
             Properties.Settings.Default.Save();
             Properties.Settings.Default.Änderung = true;
-            ActiveForm.Text = "FreaksOffice hat keine Ahnung, wo er gerade war!";
-            ActiveForm.Hide();
+            Text = "FreaksOffice hat keine Ahnung, wo er gerade war!";
+            Hide();
         }
 
         private void label1_Click(object sender, EventArgs e)
@@ -149,7 +149,7 @@ namespace Freaks_Office
             uebernehmen.Hide();
             grussformaendern.Hide();
             grussformuebernehmen.Show();
-            ActiveForm.Text = "Grußformel ändern!";
+            Text = "Grußformel ändern!";
             Nachtmodusbutton.Hide();
             hellmodusbutton.Hide();
             
