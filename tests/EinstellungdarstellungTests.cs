@@ -138,6 +138,16 @@ namespace Freaks_Office.Tests
             Assert.Equal(eintrag, C("comboBox1").Text);
         }
 
+        [Theory]
+        [InlineData("en", "Author:")]
+        [InlineData("de-DE", "Autor:")]
+        public void Beschriftung_folgt_der_UI_Kultur(string kultur, string beschriftung)
+        {
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo(kultur);
+            Oeffnen();
+            Assert.Equal(beschriftung, C("label1").Text);
+        }
+
         [Fact]
         public void Uebernehmen_speichert_und_schliesst()
         {
