@@ -129,22 +129,14 @@ namespace Freaks_Office.Tests
         }
 
         [Theory]
-        [InlineData("de-DE", "Deutsch")]
-        [InlineData("de-AT", "Englisch")]
-        public void Laden_waehlt_Deutsch_nur_fuer_de_DE(string kultur, string eintrag)
+        [InlineData("de-DE", "Deutsch", "Autor:")]
+        [InlineData("de-AT", "Englisch", "Autor:")]
+        [InlineData("en", "Englisch", "Author:")]
+        public void Laden_folgt_der_UI_Kultur(string kultur, string eintrag, string beschriftung)
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(kultur);
             Oeffnen();
             Assert.Equal(eintrag, C("comboBox1").Text);
-        }
-
-        [Theory]
-        [InlineData("en", "Author:")]
-        [InlineData("de-DE", "Autor:")]
-        public void Beschriftung_folgt_der_UI_Kultur(string kultur, string beschriftung)
-        {
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo(kultur);
-            Oeffnen();
             Assert.Equal(beschriftung, C("label1").Text);
         }
 
